@@ -56,9 +56,11 @@ namespace UnityForAndroid
 			}
 		}
 
+		// One Random for all calls, so calls within one clock tick draw different values.
+		private static System.Random rd = new System.Random ();
+
 		public string U3dToSdkByProbability(int num, int cmd, object data)
 		{
-			System.Random rd = new System.Random ();  
 			int rand = rd.Next(0, 100);  
 			// rand runs from 0 to 99, so num 0 still sends about 1 time in 100, num 99 or more
 			// always sends, and a negative num never sends.
