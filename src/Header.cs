@@ -21,8 +21,7 @@ namespace UnityForAndroid
 		}
 
 		public static string EncodeJson(int cmd, object obj){
-			Header header = new Header (cmd, obj); 
-			return Prime31.Json.jsonEncode (header);
+			return Prime31.Json.jsonEncode (new Header (cmd, obj));
 		}
 
 		public static Header DecodeJson(string jsonStr){ 
